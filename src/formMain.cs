@@ -119,8 +119,8 @@ namespace GTRozszerzenie {
 			using (RegistryKey softwareGT = hkcu.OpenSubKey(_keyNameSoftware, true)) {				//  Software
 				// CreateSubKey opens the key if it exists and creates it otherwise, so saving
 				// works for a user who never had these keys.
-				using (RegistryKey softwareGTSoft = softwareGT.CreateSubKey(_keyNameSeagateSoftware)) { // Seagate Software  (create if not exists)
-					using (RegistryKey crystalReportsDesigner = softwareGTSoft.CreateSubKey(_keyNameCrystalReportsDesigner)) { // Crystal Reports Designer Component
+				using (RegistryKey softwareSeagate = softwareGT.CreateSubKey(_keyNameSeagateSoftware)) { // Seagate Software  (create if not exists)
+					using (RegistryKey crystalReportsDesigner = softwareSeagate.CreateSubKey(_keyNameCrystalReportsDesigner)) { // Crystal Reports Designer Component
 						using (RegistryKey rkExport = crystalReportsDesigner.CreateSubKey(_keyNameExport)) {                    // Export
 							// Values are written as DWORD so that the cast to int on the next read
 							// succeeds.
