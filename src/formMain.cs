@@ -73,8 +73,8 @@ namespace GTRozszerzenie {
 		/// </summary>
 		private void OdczytajJakoscGrafiki() {
 			RegistryKey hkcu = Registry.CurrentUser;											// HKEY_CURRENT_USER
-			using (RegistryKey softwareGT = hkcu.OpenSubKey(_keyNameSoftware)) {                    // Software
-				using (RegistryKey softwareSeagate = softwareGT.OpenSubKey(_keyNameSeagateSoftware)) { // Seagate Software
+			using (RegistryKey software = hkcu.OpenSubKey(_keyNameSoftware)) {                    // Software
+				using (RegistryKey softwareSeagate = software.OpenSubKey(_keyNameSeagateSoftware)) { // Seagate Software
 					// Only the Software key is opened unchecked; each key below it may be missing
 					// and then leaves "b/d" and the designer defaults (6 over 1) in place.
 					if (softwareSeagate != null) {
@@ -116,10 +116,10 @@ namespace GTRozszerzenie {
 		/// </summary>
 		private void ZapiszJakoscGrafiki() {
 			RegistryKey hkcu = Registry.CurrentUser;											// HKEY_CURRENT_USER
-			using (RegistryKey softwareGT = hkcu.OpenSubKey(_keyNameSoftware, true)) {				//  Software
+			using (RegistryKey software = hkcu.OpenSubKey(_keyNameSoftware, true)) {				//  Software
 				// CreateSubKey opens the key if it exists and creates it otherwise, so saving
 				// works for a user who never had these keys.
-				using (RegistryKey softwareSeagate = softwareGT.CreateSubKey(_keyNameSeagateSoftware)) { // Seagate Software  (create if not exists)
+				using (RegistryKey softwareSeagate = software.CreateSubKey(_keyNameSeagateSoftware)) { // Seagate Software  (create if not exists)
 					using (RegistryKey crystalReportsDesigner = softwareSeagate.CreateSubKey(_keyNameCrystalReportsDesigner)) { // Crystal Reports Designer Component
 						using (RegistryKey rkExport = crystalReportsDesigner.CreateSubKey(_keyNameExport)) {                    // Export
 							// Values are written as DWORD so that the cast to int on the next read
