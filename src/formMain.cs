@@ -156,8 +156,7 @@ namespace GTRozszerzenie {
 			// Both results go into the same variable; only the success flags matter. "Aktualna" is
 			// enabled only when both boxes hold numbers, that is, not "b/d".
 			bool czyLiczbaDen = System.Int32.TryParse(textBoxDenominatorAkt.Text, out x);
-			bool czyAktualna = czyLiczbaNum && czyLiczbaDen;
-			menuItemJakoscGrafikiAktualna.Enabled = czyAktualna;
+			menuItemJakoscGrafikiAktualna.Enabled = czyLiczbaNum && czyLiczbaDen;
 		}	//	contextMenuJakoscGrafiki_Opening()
 
 		/// <summary>
