@@ -270,7 +270,7 @@ namespace GTRozszerzenie {
 				this.menuItemJakoscGrafikiNiska,
 				this.toolStripMenuItem1,
 				this.menuItemJakoscGrafikiAktualna});
-			this.contextMenuJakoscGrafikiNowa.Name = "contextMenuCenySprzedazy";
+			this.contextMenuJakoscGrafikiNowa.Name = "contextMenuJakoscGrafikiNowa";
 			this.contextMenuJakoscGrafikiNowa.Size = new System.Drawing.Size(128, 98);
 			this.contextMenuJakoscGrafikiNowa.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuJakoscGrafiki_Opening);
 			// 
